@@ -145,6 +145,12 @@ namespace SPL4
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(1610809436)]
         public virtual extern void Class_Terminate();
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void add_action(__SPLCourse_actionEventHandler handler);
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern void remove_action(__SPLCourse_actionEventHandler handler);
     }
     
     [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
