@@ -1,0 +1,66 @@
+using System;
+using System.IO;
+using WinSplitsProUpdater;
+using Xunit;
+
+public class UpdaterTests : IDisposable
+{
+    // The build puts spl4.dll, Interop.SPL4.dll and the regsvr32.exe stand-in beside the tests.
+    static readonly string built = AppDomain.CurrentDomain.BaseDirectory;
+    readonly string installation = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+
+    static UpdaterTests()
+    {
+        Environment.SetEnvironmentVariable("PATH", built + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+    }
+
+    public UpdaterTests()
+    {
+        Directory.CreateDirectory(installation);
+        File.WriteAllText(Path.Combine(installation, "Interop.SPL4.dll"), "old interop");
+    }
+
+    public void Dispose()
+    {
+        Directory.Delete(installation, true);
+    }
+
+    byte[] Installed(string file)
+    {
+        return File.ReadAllBytes(Path.Combine(installation, file));
+    }
+
+    [Fact]
+    public void U1_ReplacesBothFiles()
+    {
+        File.Copy(Path.Combine(built, "Interop.Scripting.dll"), Path.Combine(installation, "spl4.dll"));
+
+        Assert.True(Updater.Update(built, installation));
+
+        Assert.Equal(File.ReadAllBytes(Path.Combine(built, "spl4.dll")), Installed("spl4.dll"));
+        Assert.Equal(File.ReadAllBytes(Path.Combine(built, "Interop.SPL4.dll")), Installed("Interop.SPL4.dll"));
+    }
+
+    [Fact]
+    public void U3_FailedUnregisterReplacesNoFile()
+    {
+        File.WriteAllText(Path.Combine(installation, "spl4.dll"), "not a library");
+
+        Assert.False(Updater.Update(built, installation));
+
+        Assert.Equal("not a library", File.ReadAllText(Path.Combine(installation, "spl4.dll")));
+        Assert.Equal("old interop", File.ReadAllText(Path.Combine(installation, "Interop.SPL4.dll")));
+    }
+
+    [Fact]
+    public void U3_FailsWhenTheNewSpl4CannotBeRegistered()
+    {
+        string broken = Path.Combine(installation, "new");
+        Directory.CreateDirectory(broken);
+        File.WriteAllText(Path.Combine(broken, "spl4.dll"), "not a library");
+        File.Copy(Path.Combine(built, "Interop.SPL4.dll"), Path.Combine(broken, "Interop.SPL4.dll"));
+        File.Copy(Path.Combine(built, "Interop.Scripting.dll"), Path.Combine(installation, "spl4.dll"));
+
+        Assert.False(Updater.Update(broken, installation));
+    }
+}
