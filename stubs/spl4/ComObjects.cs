@@ -29,10 +29,16 @@ namespace Spl4StandIn
             Func<object> standIn;
             if (!standIns.TryGetValue(coclass, out standIn))
                 throw new COMException("Class not registered", REGDB_E_CLASSNOTREG);
-            IntPtr unknown = Marshal.GetIUnknownForObject(standIn());
+            return AsComObject(standIn(), coclass);
+        }
+
+        /// <summary>The object as COM hands it to a caller: a COM object of the given type.</summary>
+        public static object AsComObject(object managed, Type type)
+        {
+            IntPtr unknown = Marshal.GetIUnknownForObject(managed);
             try
             {
-                return Marshal.GetTypedObjectForIUnknown(unknown, coclass);
+                return Marshal.GetTypedObjectForIUnknown(unknown, type);
             }
             finally
             {

@@ -77,15 +77,7 @@ namespace Spl4StandIn
         {
             if (riid != typeof(TSource).GUID)
                 throw new COMException("The object has no connection point for this interface.", CONNECT_E_NOCONNECTION);
-            IntPtr unknown = Marshal.GetIUnknownForObject(point);
-            try
-            {
-                ppCP = (IConnectionPoint)Marshal.GetTypedObjectForIUnknown(unknown, Type.GetType("System.__ComObject"));
-            }
-            finally
-            {
-                Marshal.Release(unknown);
-            }
+            ppCP = (IConnectionPoint)ComObjects.AsComObject(point, Type.GetType("System.__ComObject"));
         }
 
         public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum)
