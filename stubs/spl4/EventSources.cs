@@ -12,16 +12,10 @@ namespace Spl4StandIn
 
     public class ConnectionPoint<TSource> : IConnectionPoint
     {
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
+        internal const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
 
-        readonly IConnectionPointContainer container;
         readonly Dictionary<int, TSource> sinks = new Dictionary<int, TSource>();
         int lastCookie;
-
-        public ConnectionPoint(IConnectionPointContainer container)
-        {
-            this.container = container;
-        }
 
         public void Advise(object pUnkSink, out int pdwCookie)
         {
@@ -37,12 +31,12 @@ namespace Spl4StandIn
 
         public void GetConnectionInterface(out Guid pIID)
         {
-            pIID = typeof(TSource).GUID;
+            throw new NotImplementedException();
         }
 
         public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC)
         {
-            ppCPC = container;
+            throw new NotImplementedException();
         }
 
         public void EnumConnections(out IEnumConnections ppEnum)
@@ -64,19 +58,12 @@ namespace Spl4StandIn
     /// </summary>
     public class EventSource<TSource> : IConnectionPointContainer
     {
-        const int CONNECT_E_NOCONNECTION = unchecked((int)0x80040200);
-
-        protected readonly ConnectionPoint<TSource> point;
-
-        public EventSource()
-        {
-            point = new ConnectionPoint<TSource>(this);
-        }
+        protected readonly ConnectionPoint<TSource> point = new ConnectionPoint<TSource>();
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {
             if (riid != typeof(TSource).GUID)
-                throw new COMException("The object has no connection point for this interface.", CONNECT_E_NOCONNECTION);
+                throw new COMException("The object has no connection point for this interface.", ConnectionPoint<TSource>.CONNECT_E_NOCONNECTION);
             ppCP = (IConnectionPoint)ComObjects.AsComObject(point, Type.GetType("System.__ComObject"));
         }
 
