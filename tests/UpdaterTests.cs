@@ -1,4 +1,5 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using WinSplitsProUpdater;
 using Xunit;
@@ -62,5 +63,28 @@ public class UpdaterTests : IDisposable
         File.Copy(Path.Combine(built, "Interop.Scripting.dll"), Path.Combine(installation, "spl4.dll"));
 
         Assert.False(Updater.Update(broken, installation));
+    }
+
+    [Fact]
+    public void U3_FailsWhenAnInstalledFileIsInUse()
+    {
+        // A program that runs from an installed file keeps it from being written (here: text file busy).
+        string inUse = Path.Combine(installation, "Interop.SPL4.dll");
+        File.Delete(inUse);
+        Process.Start(new ProcessStartInfo("cp", "/bin/sleep \"" + inUse + "\"") { UseShellExecute = false }).WaitForExit();
+        File.Copy(Path.Combine(built, "Interop.Scripting.dll"), Path.Combine(installation, "spl4.dll"));
+
+        using (Process running = Process.Start(new ProcessStartInfo(inUse, "30") { UseShellExecute = false }))
+        {
+            try
+            {
+                Assert.False(Updater.Update(built, installation));
+            }
+            finally
+            {
+                running.Kill();
+                running.WaitForExit();
+            }
+        }
     }
 }

@@ -23,17 +23,31 @@ namespace WinSplitsProUpdater
 
             process.Start();
             process.WaitForExit();
+            int exitCode = process.ExitCode;
+            process.Dispose();
 
-            if (0 != process.ExitCode)
+            if (0 != exitCode)
             {
                 return false;
             }
 
             // Copy new files
-            File.Copy(Path.Combine(newSpl4Path, "spl4.dll"), spl4, true);
-            File.Copy(Path.Combine(newSpl4Path, "Interop.SPL4.dll"), interop, true);
+            bool copied = true;
+            try
+            {
+                File.Copy(Path.Combine(newSpl4Path, "spl4.dll"), spl4, true);
+                File.Copy(Path.Combine(newSpl4Path, "Interop.SPL4.dll"), interop, true);
+            }
+            catch (IOException)
+            {
+                copied = false;
+            }
+            catch (System.UnauthorizedAccessException)
+            {
+                copied = false;
+            }
 
-            // Register
+            // Register (the installed spl4.dll again when a copy failed)
             process = new System.Diagnostics.Process();
 
             process.StartInfo.UseShellExecute = false;
@@ -45,13 +59,15 @@ namespace WinSplitsProUpdater
 
             process.Start();
             process.WaitForExit();
+            exitCode = process.ExitCode;
+            process.Dispose();
 
-            if (0 != process.ExitCode)
+            if (0 != exitCode)
             {
                 return false;
             }
 
-            return true;
+            return copied;
         }
 
         public static void Launch(string winSplitsProExeFile)
