@@ -3,7 +3,7 @@ namespace SPL4
     using System.Runtime.InteropServices;
     
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("SPL4.__SPLCourse\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("8A076987-BDF9-4983-975E-F3403C9650B9")]
@@ -153,7 +153,7 @@ namespace SPL4
         public virtual extern void remove_action(__SPLCourse_actionEventHandler handler);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("60121645-B1D8-4EBE-A919-0A25D0621C28")]
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -191,7 +191,7 @@ namespace SPL4
         public virtual extern SPLLegs calculateCourseLegs([System.Runtime.InteropServices.InAttribute()] enmCourseType courseType, [System.Runtime.InteropServices.InAttribute()] short templateRunnerIndex = 0);
     }
     
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("8330AE6D-9A44-4A94-AEA1-0DD47604B06B")]
     [System.Runtime.InteropServices.ComImportAttribute()]

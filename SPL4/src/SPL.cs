@@ -20,7 +20,7 @@ namespace SPL4
     /// class interface, so COM sees only __SPLImport. The provider fills in just one delegate per
     /// sink, so each sink forwards only the event it was created for.
     /// </summary>
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class __SPLImport_SinkHelper : __SPLImport {
         
@@ -250,7 +250,7 @@ namespace SPL4
     /// Sink for the course event interface, which has a single action callback carrying a string
     /// and a float.
     /// </summary>
-    [TypeLibType(((short)(TypeLibTypeFlags.FHidden)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ClassInterface(ClassInterfaceType.None)]
     public sealed class __SPLCourse_SinkHelper : __SPLCourse {
         
@@ -374,7 +374,7 @@ namespace SPL4
     /// Imported coclass: new instances are created through COM using the Guid as the class ID.
     /// Every member is an InternalCall extern that is sent to the component by its DispId.
     /// </summary>
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [Guid("9394D1C9-2698-4B72-97EE-4A3F8F1D1C4F")]
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport()]
@@ -532,7 +532,7 @@ namespace SPL4
     /// </summary>
     [ClassInterface(ClassInterfaceType.None)]
     [Guid("DC696428-24DC-4F15-A06B-CF6DBA290C77")]
-    [TypeLibType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     [ComImport()]
     public class SPLCodesClass : _SPLCodes,
                                  SPLCodes

@@ -6,7 +6,7 @@ namespace SPL4
     
     
     [ComImport()]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("981A1B78-FD51-4233-9916-7025F05B1421")]
     public interface _SPLCourse
     {

@@ -6,7 +6,7 @@ namespace SPL4
     
     
     [ComImport()]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [Guid("A1A88350-458C-45CF-B6FC-1789398B2168")]
     public interface _SPLCourseDeterminator
     {

@@ -7,7 +7,7 @@ namespace SPL4
     
     [ComImport()]
     [Guid("9917DA90-5174-4408-B9D9-557A10CBE3B0")]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _SPLDerivedCourse
     {
         

@@ -3,7 +3,7 @@ namespace SPL4
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("A130B1C0-3C1D-4BC3-8140-CC5A236ECEBF"), TypeLibType(0x10d0)]
+    [ComImport, Guid("A130B1C0-3C1D-4BC3-8140-CC5A236ECEBF"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _SPLLegs
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6800000d), SpecialName]
