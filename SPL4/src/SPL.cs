@@ -114,7 +114,7 @@ namespace SPL4
             // A failing HRESULT here becomes an exception, so m_ConnectionPoint stays null and a
             // later add tries Init again.
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -305,7 +305,7 @@ namespace SPL4
                         163,
                         168});
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pCP);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pCP));
+            this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
@@ -487,7 +487,7 @@ namespace SPL4
         [DispId(1610809384)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void addTimeOffset([In] int offset,
-                                                 [In] short code = (short)-1);
+                                                 [In] short code = -1);
 
         /// <summary>
         /// Indexed property keyed by two codes; p2 is the value written, and get_legLengthSet below
@@ -556,7 +556,7 @@ namespace SPL4
         [DispId(1610809350)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern short codeIndex([In] short code, 
-                                              [In] short offset = (short)0);
+                                              [In] short offset = 0);
 
         [DispId(1610809351)]
         [MethodImpl(MethodImplOptions.InternalCall)]

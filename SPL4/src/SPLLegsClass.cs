@@ -148,15 +148,15 @@ namespace SPL4
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809370)]
-        public virtual extern short add([In()] short beginCode, [In()] short endCode, [In()] int beginTime, [In()] int endTime, [In()] short beginPunchIndex = (short)(-2), [In()] short endPunchIndex = (short)(-2));
+        public virtual extern short add([In()] short beginCode, [In()] short endCode, [In()] int beginTime, [In()] int endTime, [In()] short beginPunchIndex = -2, [In()] short endPunchIndex = -2);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809371)]
-        public virtual extern short addEnd([In()] int endTime, [In()] short endCode, [In()] short endPunchIndex = (short)(-2), [In()] bool endTimeIsEstimated = false);
+        public virtual extern short addEnd([In()] int endTime, [In()] short endCode, [In()] short endPunchIndex = -2, [In()] bool endTimeIsEstimated = false);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809372)]
-        public virtual extern void edit([In()] short index, [In()] short beginCode, [In()] short endCode, [In()] int beginTime, [In()] int endTime, [In()] short beginPunchIndex = (short)(-2), [In()] short endPunchIndex = (short)(-2), [In()] bool beginTimeIsEstimated = false, [In()] bool endTimeIsEstimated = false);
+        public virtual extern void edit([In()] short index, [In()] short beginCode, [In()] short endCode, [In()] int beginTime, [In()] int endTime, [In()] short beginPunchIndex = -2, [In()] short endPunchIndex = -2, [In()] bool beginTimeIsEstimated = false, [In()] bool endTimeIsEstimated = false);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809373)]
@@ -168,11 +168,11 @@ namespace SPL4
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809375)]
-        public virtual extern bool deleteLegByCodes([In()] short beginCode, [In()] short endCode, [In()] short firstIndex = 0, [In()] short lastIndex = (short)(-1));
+        public virtual extern bool deleteLegByCodes([In()] short beginCode, [In()] short endCode, [In()] short firstIndex = 0, [In()] short lastIndex = -1);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809376)]
-        public virtual extern void insert([In()] short index, [In()] int beginTime, [In()] short beginCode, [In()] int endTime, [In()] short endCode, [In()] short beginPunchIndex = (short)(-2), [In()] short endPunchIndex = (short)(-2), [In()] bool beginTimeIsEstimated = false, [In()] bool endTimeIsEstimated = false);
+        public virtual extern void insert([In()] short index, [In()] int beginTime, [In()] short beginCode, [In()] int endTime, [In()] short endCode, [In()] short beginPunchIndex = -2, [In()] short endPunchIndex = -2, [In()] bool beginTimeIsEstimated = false, [In()] bool endTimeIsEstimated = false);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809377)]
