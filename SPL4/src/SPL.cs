@@ -42,16 +42,16 @@ namespace SPL4
         /// The component calls every advised sink, so with two workProgress handlers and one
         /// newCategory handler, one progress report makes three calls and only two reach a handler.
         /// </summary>
-        public void workProgress(float a) {
+        public void workProgress(float progress) {
             if ((m_workProgressDelegate != null)) {
-                m_workProgressDelegate(a);
+                m_workProgressDelegate(progress);
                 return;
             }
         }
         
-        public void newCategory(string a) {
+        public void newCategory(string name) {
             if ((m_newCategoryDelegate != null)) {
-                m_newCategoryDelegate(a);
+                m_newCategoryDelegate(name);
                 return;
             }
         }
@@ -261,9 +261,9 @@ namespace SPL4
         /// <summary>
         /// Does nothing when no delegate has been set yet.
         /// </summary>
-        public void action(string a, float b) {
+        public void action(string name, float progress) {
             if ((m_actionDelegate != null)) {
-                m_actionDelegate(a, b);
+                m_actionDelegate(name, progress);
                 return;
             }
         }
