@@ -15,7 +15,7 @@ public class ComObjectTests
     }
 
     [Fact]
-    public void L1_Codes()
+    public void CodeLists()
     {
         var codes = Create<SPLCodesClass>();
         codes.add(31);
@@ -28,7 +28,7 @@ public class ComObjectTests
     }
 
     [Fact]
-    public void L2_Punches()
+    public void Punches()
     {
         var punches = Create<SPLPunchesClass>();
         punches.add(95, 31);
@@ -41,7 +41,7 @@ public class ComObjectTests
     }
 
     [Fact]
-    public void L3_Legs()
+    public void Legs()
     {
         var legs = Create<SPLLegsClass>();
         legs.add(31, 45, 95, 230);
@@ -53,7 +53,7 @@ public class ComObjectTests
     }
 
     [Fact]
-    public void L4_RunnerKeepsItsOwnPunchesAndLegs()
+    public void RunnerKeepsItsOwnPunchesAndLegs()
     {
         var runner = Create<SPLRunnerClass>();
         var other = Create<SPLRunnerClass>();
@@ -67,7 +67,7 @@ public class ComObjectTests
     }
 
     [Fact]
-    public void L8_DerivedCourseRunnerIndices()
+    public void DerivedCourseRunnerIndices()
     {
         var derivedCourse = Create<SPLDerivedCourseClass>();
         derivedCourse.addRunner(0, 4);
@@ -81,7 +81,7 @@ public class ComObjectTests
     }
 
     [Fact]
-    public void L9_TimesToAndFromText()
+    public void TimesToAndFromText()
     {
         var tools = Create<SPLToolsClass>();
 

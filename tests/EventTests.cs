@@ -39,7 +39,7 @@ public class EventTests
     }
 
     [Fact]
-    public void L10_EachImportEventReachesOnlyItsHandler_AndTheLastRemoveDisconnects()
+    public void EachImportEventReachesOnlyItsHandler_AndTheLastRemoveDisconnects()
     {
         var import = new ImportEvents();
         var container = new CountingContainer(import);
@@ -68,7 +68,7 @@ public class EventTests
     }
 
     [Fact]
-    public void L11_ActionHandlerAddedTwiceRunsTwice_UnknownRemoveChangesNothing_AndDisposeUnadvisesAll()
+    public void ActionHandlerAddedTwiceRunsTwice_UnknownRemoveChangesNothing_AndDisposeUnadvisesAll()
     {
         var course = new CourseEvents();
         var container = new CountingContainer(course);

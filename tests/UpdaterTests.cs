@@ -32,7 +32,7 @@ public class UpdaterTests : IDisposable
     }
 
     [Fact]
-    public void U1_ReplacesBothFiles()
+    public void ReplacesBothFiles()
     {
         File.Copy(Path.Combine(built, "Interop.Scripting.dll"), Path.Combine(installation, "spl4.dll"));
 
@@ -43,7 +43,7 @@ public class UpdaterTests : IDisposable
     }
 
     [Fact]
-    public void U3_FailedUnregisterReplacesNoFile()
+    public void FailedUnregisterReplacesNoFile()
     {
         File.WriteAllText(Path.Combine(installation, "spl4.dll"), "not a library");
 
@@ -54,7 +54,7 @@ public class UpdaterTests : IDisposable
     }
 
     [Fact]
-    public void U3_FailsWhenTheNewSpl4CannotBeRegistered()
+    public void FailsWhenTheNewSpl4CannotBeRegistered()
     {
         string broken = Path.Combine(installation, "new");
         Directory.CreateDirectory(broken);
@@ -66,7 +66,7 @@ public class UpdaterTests : IDisposable
     }
 
     [Fact]
-    public void U3_FailsWhenAnInstalledFileIsInUse()
+    public void FailsWhenAnInstalledFileIsInUse()
     {
         // A program that runs from an installed file keeps it from being written (here: text file busy).
         string inUse = Path.Combine(installation, "Interop.SPL4.dll");

@@ -24,34 +24,34 @@ static class Program
         codes.add(31);
         codes.add(45);
         codes.add(32);
-        Console.WriteLine("L1 codes: {0}; codeIndex(45) = {1}; codeIndex(99) = {2}", codes.toString(), codes.codeIndex(45), codes.codeIndex(99));
+        Console.WriteLine("codes: {0}; codeIndex(45) = {1}; codeIndex(99) = {2}", codes.toString(), codes.codeIndex(45), codes.codeIndex(99));
 
         var punches = Create<SPLPunchesClass>();
         punches.add(95, 31);
         punches.add(230, 45);
         punches.add(410, 32);
-        Console.WriteLine("L2 punches: get_code(1) = {0}; timeFromCode(32) = {1}", punches.get_code(1), punches.timeFromCode(32));
+        Console.WriteLine("punches: get_code(1) = {0}; timeFromCode(32) = {1}", punches.get_code(1), punches.timeFromCode(32));
 
         var legs = Create<SPLLegsClass>();
         legs.add(31, 45, 95, 230);
         legs.add(45, 32, 230, 410);
-        Console.WriteLine("L3 legs: get_endTime(1) = {0}; legIndex(45, 32) = {1}; legIndex(31, 32) = {2}", legs.get_endTime(1), legs.legIndex(45, 32), legs.legIndex(31, 32));
+        Console.WriteLine("legs: get_endTime(1) = {0}; legIndex(45, 32) = {1}; legIndex(31, 32) = {2}", legs.get_endTime(1), legs.legIndex(45, 32), legs.legIndex(31, 32));
 
         var runner = Create<SPLRunnerClass>();
         runner.get_punches().add(120, 31);
         runner.get_punches().add(300, 45);
         runner.get_legs().add(31, 45, 120, 300);
-        Console.WriteLine("L4 runner: punch codes {0}, {1}; leg 31-45 ends at {2}", runner.get_punches().get_code(0), runner.get_punches().get_code(1), runner.get_legs().get_endTime(0));
+        Console.WriteLine("runner: punch codes {0}, {1}; leg 31-45 ends at {2}", runner.get_punches().get_code(0), runner.get_punches().get_code(1), runner.get_legs().get_endTime(0));
 
         var derivedCourse = Create<SPLDerivedCourseClass>();
         derivedCourse.addRunner(0, 4);
         derivedCourse.addRunner(1, 7);
-        Console.Write("L8 derived course: get_runnerIndex(1) = {0}", derivedCourse.get_runnerIndex(1));
+        Console.Write("derived course: get_runnerIndex(1) = {0}", derivedCourse.get_runnerIndex(1));
         derivedCourse.deleteRunnerByIndex(0);
         Console.WriteLine("; after deleteRunnerByIndex(0), get_runnerIndex(0) = {0}", derivedCourse.get_runnerIndex(0));
 
         var tools = Create<SPLToolsClass>();
-        Console.Write("L9 tools: timeToString(3725) = {0}; timeToString(59) = {1}; stringToTime(\"1:02:05\") = {2}; stringToTime(\"12:34\") = {3}",
+        Console.Write("tools: timeToString(3725) = {0}; timeToString(59) = {1}; stringToTime(\"1:02:05\") = {2}; stringToTime(\"12:34\") = {3}",
             tools.timeToString(3725), tools.timeToString(59), tools.stringToTime("1:02:05"), tools.stringToTime("12:34"));
         try
         {
@@ -64,8 +64,8 @@ static class Program
 
         var import = new ImportEvents();
         var importEvents = (__SPLImport_Event)CreateEventProvider(typeof(__SPLImport_Event), import);
-        __SPLImport_workProgressEventHandler onProgress = progress => Console.WriteLine("L10 workProgress {0}", progress);
-        __SPLImport_newCategoryEventHandler onCategory = name => Console.WriteLine("L10 newCategory {0}", name);
+        __SPLImport_workProgressEventHandler onProgress = progress => Console.WriteLine("workProgress {0}", progress);
+        __SPLImport_newCategoryEventHandler onCategory = name => Console.WriteLine("newCategory {0}", name);
         importEvents.add_workProgress(onProgress);
         importEvents.add_newCategory(onCategory);
         import.workProgress(0.25f);
@@ -78,7 +78,7 @@ static class Program
 
         var course = new CourseEvents();
         var courseEvents = (__SPLCourse_Event)CreateEventProvider(typeof(__SPLCourse_Event), course);
-        __SPLCourse_actionEventHandler onAction = (name, progress) => Console.WriteLine("L11 action {0} {1}", name, progress);
+        __SPLCourse_actionEventHandler onAction = (name, progress) => Console.WriteLine("action {0} {1}", name, progress);
         courseEvents.add_action(onAction);
         course.action("calculate", 0.5f);
         course.action("sort", 1f);
